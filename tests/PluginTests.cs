@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using SeleniumMineBoom;
+using Xunit;
+
+public class PluginTests
+{
+    // Started once, as the loader does; a second start would patch twice.
+    static PluginTests() => new SeleniumPlugin();
+
+    static List<string> Hit(Player local)
+    {
+        Player.m_localPlayer = local;
+        var rock = new MineRock5(3);
+        rock.Damage(new HitData { m_damage = { m_damage = 5 } });
+        return rock.m_nview.m_sent;
+    }
+
+    [Fact]
+    public void LocalPlayerHitsEverySection() =>
+        Assert.Equal(["Damage 5 0", "Damage 50 0", "Damage 500 1", "Damage 5000 2"], Hit(new Player()));
+
+    [Fact]
+    public void NoLocalPlayerAddsNothing() => Assert.Equal(["Damage 5 0"], Hit(null));
+}
