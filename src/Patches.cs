@@ -14,16 +14,18 @@ namespace SeleniumMineBoom
          /// </summary>
          [HarmonyPostfix]
          [HarmonyPatch(typeof(MineRock5), "Damage")]
-         public static void MineRock5_Damage(ZSyncAnimation __instance, ZNetView ___m_nview, List<HitArea> ___m_hitAreas, EffectList ___m_destroyedEffect, HitData hit)
+         public static void MineRock5_Damage(MineRock5 __instance, ZNetView ___m_nview, List<HitArea> ___m_hitAreas, EffectList ___m_destroyedEffect, HitData hit)
          {
             if(Player.m_localPlayer != null)
             {
+                 float damage = hit.m_damage.m_damage;
                  for(int a = 0; a < ___m_hitAreas.Count; a++)
                  {
-                         hit.m_damage.m_damage *= 10;
+                         hit.m_damage.m_damage = damage * 10;
                          // The loop index is sent as the hit area number.
                          ___m_nview.InvokeRPC("Damage", hit, a);
                  }
+                 hit.m_damage.m_damage = damage;
          }
          }
          

@@ -32,8 +32,6 @@ namespace BepInEx.Logging { public class ManualLogSource { } }
 
 public class Player { public static Player m_localPlayer; }
 
-public class ZSyncAnimation { }
-
 public class EffectList { }
 
 public class HitArea { }

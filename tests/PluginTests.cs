@@ -11,13 +11,15 @@ public class PluginTests
     {
         Player.m_localPlayer = local;
         var rock = new MineRock5(3);
-        rock.Damage(new HitData { m_damage = { m_damage = 5 } });
+        var hit = new HitData { m_damage = { m_damage = 5 } };
+        rock.Damage(hit);
+        Assert.Equal(5, hit.m_damage.m_damage);
         return rock.m_nview.m_sent;
     }
 
     [Fact]
     public void LocalPlayerHitsEverySection() =>
-        Assert.Equal(["Damage 5 0", "Damage 50 0", "Damage 500 1", "Damage 5000 2"], Hit(new Player()));
+        Assert.Equal(["Damage 5 0", "Damage 50 0", "Damage 50 1", "Damage 50 2"], Hit(new Player()));
 
     [Fact]
     public void NoLocalPlayerAddsNothing() => Assert.Equal(["Damage 5 0"], Hit(null));
