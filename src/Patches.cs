@@ -19,11 +19,11 @@ namespace SeleniumMineBoom
             if(Player.m_localPlayer != null)
             {
                  float damage = hit.m_damage.m_damage;
-                 for(int a = 0; a < ___m_hitAreas.Count; a++)
+                 for(int area = 0; area < ___m_hitAreas.Count; area++)
                  {
                          hit.m_damage.m_damage = damage * 10;
                          // The loop index is sent as the hit area number.
-                         ___m_nview.InvokeRPC("Damage", hit, a);
+                         ___m_nview.InvokeRPC("Damage", hit, area);
                  }
                  hit.m_damage.m_damage = damage;
          }
